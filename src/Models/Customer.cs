@@ -1,0 +1,7 @@
+namespace DaltaLix.Models
+{
+    public class Customer
+    {
+        public string Name { get; set; }
+    }
+}
