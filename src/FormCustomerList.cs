@@ -27,10 +27,9 @@ namespace DaltaLix.Control
         {
             string keyword = txtSearch.Text.Trim().ToLower();
             // Case-insensitive prefix match; an empty or all-space search matches every customer.
-            var customerList = Customers.Where(p => p.Name.ToLower().StartsWith(keyword))
-                      .ToList();
             // Binding a new list resets the current row to the first match.
-            this.GridCustomerList.DataSource = customerList;
+            this.GridCustomerList.DataSource = Customers.Where(p => p.Name.ToLower().StartsWith(keyword))
+                      .ToList();
         }
 
         private void GridCustomerList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -46,9 +45,8 @@ namespace DaltaLix.Control
         {
             txtSearch.Text = SearchString;
             string keyword = txtSearch.Text.Trim().ToLower();
-            var customerList = Customers.Where(p => p.Name.ToLower().StartsWith(keyword))
+            this.GridCustomerList.DataSource = Customers.Where(p => p.Name.ToLower().StartsWith(keyword))
                       .ToList();
-            this.GridCustomerList.DataSource = customerList;
             // Puts the caret after any preset text, so typing extends the search rather than
             // replacing it.
             txtSearch.SelectionStart = txtSearch.TextLength;
